@@ -1,0 +1,21 @@
+using System.Configuration;
+using System.Runtime.CompilerServices;
+using System.CodeDom.Compiler;
+
+namespace ValnoRen.Properties;
+
+[CompilerGenerated]
+[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+internal sealed class Settings : ApplicationSettingsBase
+{
+	private static Settings defaultInstance = (Settings)(object)SettingsBase.Synchronized(new Settings());
+
+	public static Settings Default
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get
+		{
+			return defaultInstance;
+		}
+	}
+}
