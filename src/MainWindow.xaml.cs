@@ -56,6 +56,7 @@ public class MainWindow : Window, IComponentConnector
 		WebControl.WebView.Engine.Start();
 		WebControl.WebView.Engine.CookieManager.SetCookie(ol99ukmDA(1378), cookie);
 
+		new WindowInteropHelper(this).EnsureHandle();
 		LockScreenRecord();
 
 	}
@@ -82,6 +83,10 @@ public class MainWindow : Window, IComponentConnector
 				MessageBox.Show(ol99ukmDA(1468), "",
 				MessageBoxButton.OK, MessageBoxImage.Hand);
 				Close();
+            }
+            finally
+            {
+                s.Dispose();
             }
 
 	}
