@@ -35,7 +35,7 @@ internal class Resources
 		{
 			if (resourceMan == null)
 			{
-				ResourceManager temp = (resourceMan = new ResourceManager("ValnoRen.Properties.Resources", typeof(Resources).Assembly));
+				resourceMan = new ResourceManager("ValnoRen.Properties.Resources", typeof(Resources).Assembly);
 			}
 			return resourceMan;
 		}
