@@ -8,7 +8,7 @@ namespace ValnoRen.Properties;
 [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
 internal sealed class Settings : ApplicationSettingsBase
 {
-	private static Settings defaultInstance = (Settings)(object)SettingsBase.Synchronized(new Settings());
+	private static Settings defaultInstance = (Settings)SettingsBase.Synchronized(new Settings());
 
 	public static Settings Default
 	{
