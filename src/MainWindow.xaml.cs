@@ -123,8 +123,7 @@ public class MainWindow : Window, IComponentConnector
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	void IComponentConnector.Connect(int connectionId, object target)
 	{
-		int num = connectionId;
-		if (num != 1)
+		if (connectionId != 1)
 		{
 			_contentLoaded = true;
 			return;
